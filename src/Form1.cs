@@ -495,9 +495,8 @@ namespace FTC_Fiber_Temperature_Controller
                 if (Test[0] == "CON") // if the message starts with symbols CON
                 {
 
-                    // Any number other than 1 counts as "02". On a change the raw text after "="
-                    // is stored, and Connectors() hides the second connector only for exactly
-                    // "01".
+                    // Any number other than 1 counts as "02". On a change CV is stored, and
+                    // Connectors() hides the second connector for "01".
                     int CVr = Convert.ToInt16(Test[1]);
                     string CV = "02";
                     if (CVr == 1)
@@ -509,7 +508,7 @@ namespace FTC_Fiber_Temperature_Controller
                     }
                     else
                     {
-                        ControllerVersion = Test[1]; // need to open or to close connectors on the software window
+                        ControllerVersion = CV; // need to open or to close connectors on the software window
                         Connectors(); // using method
                     }
 
@@ -611,12 +610,13 @@ namespace FTC_Fiber_Temperature_Controller
 
                 // Convert.ToInt16 rounds to the nearest integer (ties to even). It throws on NaN,
                 // on infinity and on values outside -32768..32767, for example when R is 0 and
-                // Math.Log returns negative infinity. In that case the labels are not updated and
-                // Temp1 or Temp2 keeps -1, which the limit check below still compares.
+                // Math.Log returns negative infinity. In that case that label and the ones after
+                // it are not updated and Temp1 or Temp2 keeps -1, which the limit check below
+                // still compares.
                 Temp1 = Convert.ToInt16(T1); // temperature value of the termistor number one
-                Temp2 = Convert.ToInt16(T2); // temperature value of the termistor number two
-
                 label_MTC1v.Text = Convert.ToString(Temp1) + " °C";
+
+                Temp2 = Convert.ToInt16(T2); // temperature value of the termistor number two
                 label_MTC2v.Text = Convert.ToString(Temp2) + " °C";
             }
             catch (Exception)
