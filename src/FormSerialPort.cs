@@ -71,8 +71,7 @@ namespace FTC_Fiber_Temperature_Controller
                     else parsedNames2[j] = "";//replace other characters with empty strings
                     port = port + parsedNames2[j];
                 }
-                // Writing the cleaned name back keeps activePorts in the same order as the combo
-                // box items, so the selected index picks the same name in the click handler.
+                // The cleaned name is what the combo box shows and what the click handler saves.
                 activePorts[i] = port;
                 comboBox_SPv.Items.Add(activePorts[i]);//show in combo box
             }
@@ -98,8 +97,8 @@ namespace FTC_Fiber_Temperature_Controller
             StreamWriter sW = new StreamWriter(f);
             if (activePorts.Length != 0)
             {
-                //write the port
-                sW.Write(activePorts[comboBox_SPv.SelectedIndex]);
+                //write the port, the selected one or the name typed into the combo box
+                sW.Write(comboBox_SPv.Text);
             }
             else
             {

@@ -54,6 +54,15 @@ namespace FTC_Fiber_Temperature_Controller.Tests
             Assert.AreEqual(new[] { expected }, ReadLines("serialport.txt"));
             Assert.AreEqual(0, Open<FormSerialPort>().Length);
             Assert.AreEqual(expected, Field<SerialPort>(form, "serialPort1").PortName);
+
+            // A name typed into the box leaves no item selected.
+            Click(menu);
+            window = Open<FormSerialPort>()[0];
+            list = Field<ComboBox>(window, "comboBox_SPv");
+            list.SelectedIndex = -1;
+            list.Text = "COM3";
+            Click(Field<Button>(window, "button_SerialPortSet"));
+            Assert.AreEqual(new[] { list.Items.Count > 0 ? "COM3" : "COM1" }, ReadLines("serialport.txt"));
         }
 
         [Test]
