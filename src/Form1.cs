@@ -85,14 +85,19 @@ namespace FTC_Fiber_Temperature_Controller
                 StreamReader sr1 = new StreamReader(fs1);
 
                 // Convert.ToInt16 limits each value to -32768..32767. If a line is missing or not
-                // a number, the rest of this block is skipped and the text boxes keep their
-                // designer defaults, while limit[0] may already hold the new value. If the file is
-                // missing, both limits stay 0.
-                limit[0] = Convert.ToInt16(sr1.ReadLine()); // First value is a lower limit
-                limit[1] = Convert.ToInt16(sr1.ReadLine()); // Second value is a upper limit
-
-                sr1.Close();
-                fs1.Close();
+                // a number, the file is still closed, the rest of this block is skipped and the
+                // text boxes keep their designer defaults, while limit[0] may already hold the new
+                // value. If the file is missing, both limits stay 0.
+                try
+                {
+                    limit[0] = Convert.ToInt16(sr1.ReadLine()); // First value is a lower limit
+                    limit[1] = Convert.ToInt16(sr1.ReadLine()); // Second value is a upper limit
+                }
+                finally
+                {
+                    sr1.Close();
+                    fs1.Close();
+                }
 
                 textBox_LLLv.Text = Convert.ToString(limit[0]);
                 textBox_LLUv.Text = Convert.ToString(limit[1]);
@@ -228,10 +233,15 @@ namespace FTC_Fiber_Temperature_Controller
                 FileStream fs1 = new FileStream(path + @"\serialport.txt", FileMode.Open);
                 StreamReader sr1 = new StreamReader(fs1);
 
-                serialPort1.PortName = sr1.ReadLine();
-
-                sr1.Close();
-                fs1.Close();
+                try
+                {
+                    serialPort1.PortName = sr1.ReadLine();
+                }
+                finally // an empty or invalid name makes the setter throw; the file is closed all the same
+                {
+                    sr1.Close();
+                    fs1.Close();
+                }
             }
             catch (Exception)
             {
@@ -485,8 +495,9 @@ namespace FTC_Fiber_Temperature_Controller
         {
             try
             {
-                // DataReceived is raised on a secondary thread, not the UI thread. ReadLine blocks
-                // until the port's NewLine text arrives.
+                // DataReceived is raised on a secondary thread, not the UI thread, so the methods
+                // that change the window run through BeginInvoke. ReadLine blocks until the port's
+                // NewLine text arrives.
                 string tmp = serialPort1.ReadLine(); // message from the controller
                 // A message without "=" gives a one-element array; reading Test[1] then throws and
                 // the catch swallows it.
@@ -509,7 +520,7 @@ namespace FTC_Fiber_Temperature_Controller
                     else
                     {
                         ControllerVersion = CV; // need to open or to close connectors on the software window
-                        Connectors(); // using method
+                        BeginInvoke(new MethodInvoker(Connectors)); // using method on the UI thread
                     }
 
                 }
@@ -529,7 +540,7 @@ namespace FTC_Fiber_Temperature_Controller
 
             // This runs after the catch, so the display is recomputed from the last stored TC
             // values even when the message could not be parsed.
-            Monitoring();
+            BeginInvoke(new MethodInvoker(Monitoring));
         }
 
         /// <summary>
@@ -574,8 +585,9 @@ namespace FTC_Fiber_Temperature_Controller
             double a_2 = -0.03852500;
             double a_3 = 10.08000000;
 
-            int Temp1 = -1;
-            int Temp2 = -1;
+            // Below every limit, so a reading that cannot be converted shows red.
+            int Temp1 = int.MinValue;
+            int Temp2 = int.MinValue;
 
             // Clamping to 1..1023 keeps the divisor 1024 - TC at 1 or more, so the resistance
             // formula never divides by zero.
@@ -596,11 +608,10 @@ namespace FTC_Fiber_Temperature_Controller
 
             try
             {
-                // Integer division: TC * 1000 / (1024 - TC) is computed in int and truncated
-                // before it becomes a double. For example, TC = 512 gives 512000 / 512 = 1000, and
-                // TC = 1 gives 1000 / 1023 = 0.
-                double R1 = TC[0] * 1000 / (1024 - TC[0]);
-                double R2 = TC[1] * 1000 / (1024 - TC[1]);
+                // For example, TC = 512 gives 512000 / 512 = 1000, and TC = 1 gives 1000 / 1023 ≈
+                // 0.98.
+                double R1 = TC[0] * 1000.0 / (1024 - TC[0]);
+                double R2 = TC[1] * 1000.0 / (1024 - TC[1]);
 
                 // This is the smaller root of ln(R) = a_1*T² + a_2*T + a_3 solved for T. For R =
                 // 1000, ln R ≈ 6.908, so T ≈ 306.73 - sqrt(94082 - 160510 + 109996) ≈ 306.73 -
@@ -609,10 +620,10 @@ namespace FTC_Fiber_Temperature_Controller
                 double T2 = -a_2 / (2 * a_1) - Math.Pow(a_2 * a_2 / (4 * a_1 * a_1) - a_3 / a_1 + Math.Log(R2) / a_1, 0.5);
 
                 // Convert.ToInt16 rounds to the nearest integer (ties to even). It throws on NaN,
-                // on infinity and on values outside -32768..32767, for example when R is 0 and
-                // Math.Log returns negative infinity. In that case that label and the ones after
-                // it are not updated and Temp1 or Temp2 keeps -1, which the limit check below
-                // still compares.
+                // on infinity and on values outside -32768..32767, for example when R is below
+                // about 65 and the square root is taken of a negative number. In that case that
+                // label and the ones after it are not updated and Temp1 or Temp2 keeps its
+                // placeholder, which the limit check below shows red.
                 Temp1 = Convert.ToInt16(T1); // temperature value of the termistor number one
                 label_MTC1v.Text = Convert.ToString(Temp1) + " °C";
 

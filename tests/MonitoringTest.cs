@@ -13,7 +13,8 @@ namespace FTC_Fiber_Temperature_Controller.Tests
     /// <summary>
     /// The controller's lines through a socat cable: the program's end is COM1 in the working
     /// directory, the test writes at the other end. Mono on Linux never raises DataReceived, so
-    /// the test raises it after each line, through the port's own event.
+    /// the test raises it after each line, through the port's own event, on a secondary thread as
+    /// the port does, with cross-thread checks on as under a debugger.
     /// </summary>
     [TestFixture]
     public class MonitoringTest : FormTest
@@ -32,11 +33,13 @@ namespace FTC_Fiber_Temperature_Controller.Tests
             for (int i = 0; i < 100 && !(File.Exists("COM1") && File.Exists("controller")); i++)
                 Thread.Sleep(50);
             controller = new FileStream("controller", FileMode.Open, FileAccess.Write);
+            Control.CheckForIllegalCrossThreadCalls = true;
         }
 
         [TearDown]
         public void DisconnectCable()
         {
+            Control.CheckForIllegalCrossThreadCalls = false;
             controller.Close();
             cable.Kill();
             cable.WaitForExit();
@@ -54,8 +57,18 @@ namespace FTC_Fiber_Temperature_Controller.Tests
             Assert.AreEqual(bytes.Length, port.BytesToRead, "the line has not arrived at " + port.PortName);
             object args = Activator.CreateInstance(typeof(SerialDataReceivedEventArgs),
                 BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { SerialData.Chars }, null);
-            typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance,
-                null, new[] { typeof(SerialDataReceivedEventArgs) }, null).Invoke(port, new[] { args });
+            MethodInfo raise = typeof(SerialPort).GetMethod("OnDataReceived", BindingFlags.NonPublic | BindingFlags.Instance,
+                null, new[] { typeof(SerialDataReceivedEventArgs) }, null);
+            Exception failure = null;
+            Thread thread = new Thread(() =>
+            {
+                try { raise.Invoke(port, new[] { args }); }
+                catch (TargetInvocationException e) { failure = e.InnerException; }
+            });
+            thread.Start();
+            thread.Join();
+            Assert.IsNull(failure, "the handler failed on the port's thread");
+            Application.DoEvents();
         }
 
         [Test]
@@ -78,6 +91,10 @@ namespace FTC_Fiber_Temperature_Controller.Tests
             Send(form, "AC2=926");
             Assert.AreEqual("25 °C", Field<Label>(form, "label_MTC2v").Text);
             Assert.AreEqual(System.Drawing.Color.Green, Field<Label>(form, "label_MTC2s").ForeColor);
+
+            // A reading that cannot be converted to a temperature is not within the limits.
+            Send(form, "AC2=0");
+            Assert.AreEqual(System.Drawing.Color.Red, Field<Label>(form, "label_MTC2s").ForeColor);
 
             // Any spelling of one connector stores "01".
             Send(form, "CON=1");
