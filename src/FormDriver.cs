@@ -43,7 +43,7 @@ namespace FTC_Fiber_Temperature_Controller
         {
             // The installer is looked up in a drivers folder beside the running executable, so it
             // moves with the install directory. Any exception from Process.Start, such as a
-            // missing file or a refused elevation prompt, is swallowed and the dialog stays open.
+            // missing file or a refused elevation prompt, is shown and the dialog stays open.
             try
             {
                 //find directorry
@@ -54,8 +54,8 @@ namespace FTC_Fiber_Temperature_Controller
                 //start process
                 System.Diagnostics.Process.Start(name);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
@@ -75,8 +75,8 @@ namespace FTC_Fiber_Temperature_Controller
                 //start process
                 System.Diagnostics.Process.Start(name);
             }
-            catch (Exception)
-            { }
+            catch (Exception ex)
+            { MessageBox.Show(ex.Message); }
         }
 
         /// <summary>
