@@ -498,17 +498,17 @@ namespace FTC_Fiber_Temperature_Controller
                 // DataReceived is raised on a secondary thread, not the UI thread, so the methods
                 // that change the window run through BeginInvoke. ReadLine blocks until the port's
                 // NewLine text arrives.
-                string tmp = serialPort1.ReadLine(); // message from the controller
-                // A message without "=" gives a one-element array; reading Test[1] then throws and
+                string message = serialPort1.ReadLine(); // message from the controller
+                // A message without "=" gives a one-element array; reading parts[1] then throws and
                 // the catch swallows it.
-                string[] Test = tmp.Split("=".ToCharArray()); // processing of the message
+                string[] parts = message.Split('='); // processing of the message
 
-                if (Test[0] == "CON") // if the message starts with symbols CON
+                if (parts[0] == "CON") // if the message starts with symbols CON
                 {
 
                     // Any number other than 1 counts as "02". On a change CV is stored, and
                     // Connectors() hides the second connector for "01".
-                    int CVr = Convert.ToInt16(Test[1]);
+                    int CVr = Convert.ToInt16(parts[1]);
                     string CV = "02";
                     if (CVr == 1)
                         CV = "01";
@@ -524,13 +524,13 @@ namespace FTC_Fiber_Temperature_Controller
                     }
 
                 }
-                else if (Test[0] == "AC1") // if the message starts with symbols AC1
+                else if (parts[0] == "AC1") // if the message starts with symbols AC1
                 {
-                    TC[0] = Convert.ToInt16(Test[1]); // an analog signlal for the termistor number one
+                    TC[0] = Convert.ToInt16(parts[1]); // an analog signlal for the termistor number one
                 }
-                else if (Test[0] == "AC2") // if the message starts with symbols AC2
+                else if (parts[0] == "AC2") // if the message starts with symbols AC2
                 {
-                    TC[1] = Convert.ToInt16(Test[1]); // an analog signlal for the termistor number two
+                    TC[1] = Convert.ToInt16(parts[1]); // an analog signlal for the termistor number two
                 }
 
             }

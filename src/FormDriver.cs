@@ -47,10 +47,10 @@ namespace FTC_Fiber_Temperature_Controller
             try
             {
                 //find directorry
-                string ft = System.IO.Path.GetDirectoryName
+                string appPath = System.IO.Path.GetDirectoryName
                     (Application.ExecutablePath);
                 //find name of installationfile
-                string name = ft + "\\drivers" + "\\dpinst-x86.exe";
+                string name = appPath + "\\drivers" + "\\dpinst-x86.exe";
                 //start process
                 System.Diagnostics.Process.Start(name);
             }
@@ -68,10 +68,10 @@ namespace FTC_Fiber_Temperature_Controller
             try
             {
                 //find directorry
-                string ft = System.IO.Path.GetDirectoryName
+                string appPath = System.IO.Path.GetDirectoryName
                     (Application.ExecutablePath);
                 //find name of installationfile
-                string name = ft + "\\drivers" + "\\dpinst-amd64.exe";
+                string name = appPath + "\\drivers" + "\\dpinst-amd64.exe";
                 //start process
                 System.Diagnostics.Process.Start(name);
             }
